@@ -17,14 +17,11 @@ public class BridgeController : MonoBehaviour
 
     public void Tap(int n)
 	{
-		int type = _nums[n];
-
 		// Parts already down ignore taps.
-		if ( type != 0 )
+		if ( _nums[n] != 0 )
 			return;
 
-		type = 1;
-		_nums[n] = type;
+		_nums[n] = 1;
 
 		_stand[n].enabled = false;
 		_down[n].enabled = true;
